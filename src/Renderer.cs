@@ -25,8 +25,8 @@ namespace Talrotro.OfficeTools.BddaRenderer
             var renderer2 = new ReportRendererExcel(excel_app, 10);
             // Pads the table to data.Rows by data.Columns, so missing cells render as empty
             // strings.
-            var interruptedData = new ReportDataFillExtra(data, data.Rows, data.Columns, string.Empty);
-            renderer2.OnReportLayout(excelAddress, new ReportLayoutAdaptor(interruptedData));
+            var paddedData = new ReportDataFillExtra(data, data.Rows, data.Columns, string.Empty);
+            renderer2.OnReportLayout(excelAddress, new ReportLayoutAdaptor(paddedData));
         }
     }
 }
