@@ -22,11 +22,11 @@ namespace Talrotro.OfficeTools.BddaRenderer
             var excelAddress = new ExcelAddress(excel_address, false);
             // formula is built but never handed to the renderer.
             var formula = new ExcelFormula(bdda_formula);
-            var renderer2 = new ReportRendererExcel(excel_app, 10);
+            var excelRenderer = new ReportRendererExcel(excel_app, 10);
             // Pads the table to data.Rows by data.Columns, so missing cells render as empty
             // strings.
             var paddedData = new ReportDataFillExtra(data, data.Rows, data.Columns, string.Empty);
-            renderer2.OnReportLayout(excelAddress, new ReportLayoutAdaptor(paddedData));
+            excelRenderer.OnReportLayout(excelAddress, new ReportLayoutAdaptor(paddedData));
         }
     }
 }
